@@ -40,6 +40,7 @@ namespace UnitTestProject1
         public void Számkitaláló()
         {
             CollectionAssert.AreEqual(new[] { "Túl kicsi", "Túl nagy", "Gratulálok, eltalálta" }, Futtat("Szmkitall", "5", "20", "17"));
+            CollectionAssert.AreEqual(new[] { "Nem egész", "Túl kicsi" }, Futtat("Szmkitall", "abc", "5"));
         }
 
         [TestMethod]
@@ -48,13 +49,14 @@ namespace UnitTestProject1
             string[] sorok = Futtat("Szmkitalls", EgytőlIg(99));
             Assert.IsTrue(sorok.Take(sorok.Length - 1).All(s => s == "Túl kicsi"));
             Assert.AreEqual("Gratulálok, eltalálta", sorok.Last());
+            CollectionAssert.AreEqual(new[] { "Nem egész" }, Futtat("Szmkitalls", "abc"));
         }
 
         [TestMethod]
         [DataRow("2018.12.4.", "anya babuci ")]
         [DataRow("2017.12.31.", "apa nagypapa ")]
         [DataRow("2017.6.1.", "Nem volt senkinek 8 napon belül születésnapja")]
-        [DataRow("2017.2.30.", "")]
+        [DataRow("2017.2.30.", "Hibás dátum")]
         public void Születésnapok(string dátum, string elvárt)
         {
             Assert.AreEqual(elvárt, string.Concat(Futtat("DatumKiterjeszts", dátum).Skip(1)));
@@ -65,6 +67,8 @@ namespace UnitTestProject1
         [DataRow("Lotto", "60", 52)]
         [DataRow("Lotto2", "3", 3)]
         [DataRow("Lotto2", "60", 52)]
+        [DataRow("Lotto", "abc", 0)]
+        [DataRow("Lotto2", "abc", 0)]
         public void Lottó(string program, string hetek, int elvártHetek)
         {
             string[] sorok = Futtat(program, hetek);

@@ -6,7 +6,13 @@ namespace Számkitaláló{
             // Any value but 17 here makes the loop run at least once.
             int guess = -1;
             while(guess != 17){
-                guess = Convert.ToInt16(Console.ReadLine());
+                string sor = Console.ReadLine();
+                // ReadLine returns null at end of input; quit instead of looping forever.
+                if (sor == null) return;
+                if (!int.TryParse(sor, out guess)){
+                    Console.WriteLine("Nem egész");
+                    continue;
+                }
                 if (guess < 17){
                     Console.WriteLine("Túl kicsi");
                 }

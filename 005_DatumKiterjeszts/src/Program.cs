@@ -9,8 +9,8 @@ namespace Datum_Kiterjesztés
         {
             Console.WriteLine("Kérem adja meg az aktuális dátumot év hó és nap formában pl. 2018.12.4. vagy 2017.12.31.");
 
-            // Missing or non-numeric parts or an impossible date throw here, and the empty catch
-            // ends the program with no output.
+            // Missing or non-numeric parts or an impossible date throw here, and the catch
+            // reports it.
             try
             {
                 // The trailing dot in "2018.12.4." gives an empty fourth element, which is
@@ -35,7 +35,7 @@ namespace Datum_Kiterjesztés
             }
             catch
             {
-
+                Console.WriteLine("Hibás dátum");
             }
         }
     }

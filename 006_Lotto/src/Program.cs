@@ -16,8 +16,8 @@ namespace Lotto
             // Rows past hetekszáma stay null, and statisztika reads only the first hetekszáma.
             húzások = new int[maxhét][];
             Console.Write("Hány hét? ");
-            // Input above 52 is capped; zero or negative draws no weeks.
-            hetekszáma = Convert.ToInt16(Console.ReadLine());
+            // Input above 52 is capped; zero, negative or non-numeric input draws no weeks.
+            int.TryParse(Console.ReadLine(), out hetekszáma);
             if (hetekszáma > maxhét)
                 hetekszáma = maxhét;
             for (int hét = 0; hét < hetekszáma; hét++)

@@ -13,7 +13,14 @@ namespace Számkitalálós
             int tipp = -1;
             while (tipp != szám_kit)
             {
-                tipp = Convert.ToInt16(Console.ReadLine());
+                string sor = Console.ReadLine();
+                // ReadLine returns null at end of input; quit instead of looping forever.
+                if (sor == null) return;
+                if (!int.TryParse(sor, out tipp))
+                {
+                    Console.WriteLine("Nem egész");
+                    continue;
+                }
                 if (tipp < szám_kit)
                 {
                     Console.WriteLine("Túl kicsi");

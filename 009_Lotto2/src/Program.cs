@@ -21,8 +21,8 @@ namespace Lotto_2
             Random rnd = new Random();
             húzások = new int[maxhét][];
             Console.Write("Hány hét? ");
-            // Input above 52 is capped to the array size; zero or negative gives no weeks.
-            hetekszáma = Convert.ToInt16(Console.ReadLine());
+            // Input above 52 is capped to the array size; zero, negative or non-numeric input gives no weeks.
+            int.TryParse(Console.ReadLine(), out hetekszáma);
             if (hetekszáma > maxhét)
                 hetekszáma = maxhét;
             for (int i = 0; i < hetekszáma; i++)
