@@ -15,26 +15,26 @@ namespace Datum_Kiterjesztés
             // Any exception stops the scan, and the names found so far are still returned.
             try
             {
-                foreach (String t in családiszületésnapok.Keys)
+                foreach (String kulcs in családiszületésnapok.Keys)
                 {
-                    String[] t1 = t.Split('.');
+                    String[] részek = kulcs.Split('.');
                     
-                    DateTime t2 = new DateTime(ma.Year, Convert.ToInt16(t1[0]), Convert.ToInt16(t1[1]));
+                    DateTime születésnap = new DateTime(ma.Year, Convert.ToInt16(részek[0]), Convert.ToInt16(részek[1]));
                     // Less than 8 keeps birthdays up to seven days before or after.
-                    if (Math.Abs((t2 - ma).Days) < 8)
-                        ünnepelt.Add(családiszületésnapok[t]);
+                    if (Math.Abs((születésnap - ma).Days) < 8)
+                        ünnepelt.Add(családiszületésnapok[kulcs]);
                     else
                     {
                         // Adjacent years catch the New Year wrap: on 2017.12.31, "1.2." is 363
                         // days away in 2017 but 2 days away in 2018.
-                        t2 = new DateTime(ma.Year + 1, Convert.ToInt16(t1[0]), Convert.ToInt16(t1[1]));
-                        if (Math.Abs((t2 - ma).Days) < 8)
-                            ünnepelt.Add(családiszületésnapok[t]);
+                        születésnap = new DateTime(ma.Year + 1, Convert.ToInt16(részek[0]), Convert.ToInt16(részek[1]));
+                        if (Math.Abs((születésnap - ma).Days) < 8)
+                            ünnepelt.Add(családiszületésnapok[kulcs]);
                         else
                         {
-                            t2 = new DateTime(ma.Year - 1, Convert.ToInt16(t1[0]), Convert.ToInt16(t1[1]));
-                            if (Math.Abs((t2 - ma).Days) < 8)
-                                ünnepelt.Add(családiszületésnapok[t]);
+                            születésnap = new DateTime(ma.Year - 1, Convert.ToInt16(részek[0]), Convert.ToInt16(részek[1]));
+                            if (Math.Abs((születésnap - ma).Days) < 8)
+                                ünnepelt.Add(családiszületésnapok[kulcs]);
                         }
                     }
 

@@ -17,7 +17,7 @@ namespace Lotto_2
         /// </summary>
         public static void generálás() // generálödik a heti lottó húzás
         {
-            int a;
+            int szám;
             Random rnd = new Random();
             húzások = new int[maxhét][];
             Console.Write("Hány hét? ");
@@ -34,12 +34,12 @@ namespace Lotto_2
                  while (j< húzásszám)
                  {
                      // The upper bound is exclusive, so this yields 1 to 90.
-                     a = rnd.Next(1,maxérték+1);
+                     szám = rnd.Next(1,maxérték+1);
                      // Unfilled slots still hold 0, which is never drawn, so Contains only matches
                      // earlier picks; a repeated number is drawn again.
-                     if (!húzások[i].Contains(a))
+                     if (!húzások[i].Contains(szám))
                      {
-                         húzások[i][j++] = a; 
+                         húzások[i][j++] = szám; 
                      } 
                     else
                        continue; 
@@ -53,9 +53,9 @@ namespace Lotto_2
         public static void statisztika()
         {
             // Sized 91 so each drawn number is its own index; slot 0 stays unused.
-            int[] ff = new int[maxérték+1];
+            int[] előfordulás = new int[maxérték+1];
             for (int i = 1; i <= maxérték; i++)
-                ff[i] = 0;
+                előfordulás[i] = 0;
 
             // számlálás
 
@@ -63,7 +63,7 @@ namespace Lotto_2
             {
                 for (int j = 0; j < húzásszám; j++)
                 { 
-                    ff[húzások[i][j]]++; 
+                    előfordulás[húzások[i][j]]++; 
                 }
                     
             }
@@ -71,7 +71,7 @@ namespace Lotto_2
             // eredmény kiiratása
             for (int i = 1; i <= maxérték; i++)
             {
-                Console.WriteLine("{0} - {1} ", i, ff[i]);  
+                Console.WriteLine("{0} - {1} ", i, előfordulás[i]);  
             }
         }
 
